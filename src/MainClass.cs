@@ -7,8 +7,6 @@ using Produire;
 
 partial class MainClass
 {
-static ScriptEngine se;
-
 static Dictionary<string,Assembly> list = new Dictionary<string,Assembly>();
 
 static System.Resources.ResourceManager rm 

@@ -1,0 +1,1 @@
+// Empty stand-in for the engine's utopiatHost and utopiatControl libraries.
