@@ -9,7 +9,7 @@ partial class MainClass
 {
 static Dictionary<string,Assembly> list = new Dictionary<string,Assembly>();
 
-static System.Resources.ResourceManager rm 
+static ResourceManager rm
 = new ResourceManager("simple_rename",
 	typeof(MainClass).Assembly);
 
