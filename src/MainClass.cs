@@ -56,8 +56,7 @@ static Assembly Resolve(object a, ResolveEventArgs b)
 	Application.EnableVisualStyles();
 	Application.SetCompatibleTextRenderingDefault(false);
 	
-	MainClass m = new MainClass();
-	m.RunCode(a);
+	new MainClass().RunCode(a);
 	}
 	
 }
