@@ -4,7 +4,6 @@ partial class MainClass
 {
 	void RunCode(string[] a)
 	{
-		ScriptEngine se = new ScriptEngine();
-		se.Run(rm.GetString("Code"), a);
+		new ScriptEngine().Run(rm.GetString("Code"), a);
 	}
 }
